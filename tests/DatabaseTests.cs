@@ -1,0 +1,59 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using 小型宾馆管理系统;
+
+public class DatabaseTests
+{
+    public DatabaseTests()
+    {
+        File.Delete("hotelmanagement.mdb");
+        Assert.True(new database().UpdataDB("create table 客房 (房间号 varchar(10) primary key, 价格 int)"));
+    }
+
+    [Fact]
+    public void ChangeIsThereForTheNextQueryThroughANewObject()
+    {
+        Assert.True(new database().UpdataDB("insert into 客房 values ('101', 120)"));
+        Assert.True(new database().UpdataDB("update 客房 set 价格 = 150 where 房间号 = '101'"));
+
+        var rows = new database().GetDataFromDB("select 价格 from 客房").Tables[0].Rows;
+        Assert.Equal(150, rows.Cast<System.Data.DataRow>().Single()[0]);
+    }
+
+    [Fact]
+    public void QueryReturnsItsRowsAndColumns()
+    {
+        var db = new database();
+        db.UpdataDB("insert into 客房 values ('102', 180)");
+        db.UpdataDB("insert into 客房 values ('101', 120)");
+
+        var table = db.GetDataFromDB("select * from 客房 order by 房间号").Tables[0];
+
+        Assert.Equal(new[] { "房间号", "价格" }, table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(new object[] { "101", 120 }, table.Rows[0].ItemArray);
+        Assert.Equal(new object[] { "102", 180 }, table.Rows[1].ItemArray);
+    }
+
+    [Fact]
+    public void RejectedStatementShowsTheMessageAndTheNextCallWorks()
+    {
+        var db = new database();
+        string shown = null;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().ToList()) { shown = box.Text; box.Close(); }
+        };
+        timer.Start();
+
+        Assert.False(db.UpdataDB("insert into 没有的表 values (1)"));
+        Assert.NotNull(shown);
+        Assert.Empty(db.GetDataFromDB("select * from 没有的表").Tables);
+        timer.Stop();
+
+        Assert.True(db.UpdataDB("insert into 客房 values ('101', 120)"));
+        Assert.Single(db.GetDataFromDB("select * from 客房").Tables[0].Rows);
+    }
+}
