@@ -45,9 +45,7 @@ namespace 小型宾馆管理系统
             {
                 dataConnection.ConnectionString = connstr;
                 dataadapter = new OleDbDataAdapter(sqlStr, dataConnection);
-                // The same DataSet is returned on every call, so clearing it also empties any
-                // result a caller kept from an earlier query.
-                dataset.Clear();
+                dataset = new DataSet();
                 // Fill opens and closes the connection itself, so no explicit Open is needed here.
                 dataadapter.Fill(dataset);
                 dataConnection.Close();
@@ -57,8 +55,6 @@ namespace 小型宾馆管理系统
                 MessageBox.Show(E.Message);
                 dataConnection.Close();
             }
-            // After a failure the returned set may be empty, so callers cannot tell an error from
-            // a query with no rows.
             return dataset;
         }
 

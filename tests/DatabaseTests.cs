@@ -37,6 +37,21 @@ public class DatabaseTests
     }
 
     [Fact]
+    public void EachQueryKeepsItsOwnResult()
+    {
+        var db = new database();
+        db.UpdataDB("insert into 客房 values ('101', 120)");
+        db.UpdataDB("create table 顾客 (姓名 varchar(20))");
+        db.UpdataDB("insert into 顾客 values ('张三')");
+
+        var rooms = db.GetDataFromDB("select * from 客房").Tables[0];
+        var guests = db.GetDataFromDB("select 姓名 from 顾客").Tables[0];
+
+        Assert.Equal(new[] { "姓名" }, guests.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+        Assert.Equal(new object[] { "101", 120 }, rooms.Rows.Cast<System.Data.DataRow>().Single().ItemArray);
+    }
+
+    [Fact]
     public void RejectedStatementShowsTheMessageAndTheNextCallWorks()
     {
         var db = new database();
