@@ -55,16 +55,16 @@ public class DatabaseTests
     public void RejectedStatementShowsTheMessageAndTheNextCallWorks()
     {
         var db = new database();
-        string shown = null;
+        bool shown = false;
         var timer = new Timer { Interval = 100 };
         timer.Tick += (s, e) =>
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().ToList()) { shown = box.Text; box.Close(); }
+            foreach (Form box in Application.OpenForms.Cast<Form>().ToList()) { shown = true; box.Close(); }
         };
         timer.Start();
 
         Assert.False(db.UpdataDB("insert into 没有的表 values (1)"));
-        Assert.NotNull(shown);
+        Assert.True(shown);
         Assert.Empty(db.GetDataFromDB("select * from 没有的表").Tables);
         timer.Stop();
 
