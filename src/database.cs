@@ -54,6 +54,7 @@ namespace 小型宾馆管理系统
             {
                 MessageBox.Show(E.Message);
                 dataConnection.Close();
+                dataset = new DataSet();
             }
             return dataset;
         }
